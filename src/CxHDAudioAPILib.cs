@@ -460,6 +460,124 @@ namespace CxHDAudioAPILib {
     }
 
     /// <summary>
+    /// Coclass interfaces: each carries the GUID of its class's first interface, and CoClass lets
+    /// new on the interface create the class. They add no members of their own.
+    /// </summary>
+    [Guid("A8507B29-70AD-42C9-A0F6-F0D4D5F2CA67")]
+    [CoClass(typeof(CxHDAudioAGCClass))]
+    [ComImport]
+    public interface CxHDAudioAGC : ICxHDAudioAGC, _ICxHDAudioAGCEvents_Event {
+    }
+
+    [Guid("E5A89623-48CD-48DF-8779-D9D3F23DCBFD")]
+    [CoClass(typeof(CxHDAudioChannelClass))]
+    [ComImport]
+    public interface CxHDAudioChannel : ICxHDAudioChannel, _ICxHDAudioChannelEvents_Event {
+    }
+
+    [Guid("2BDDFB19-8740-42B7-ABDA-5C05540ABF3F")]
+    [CoClass(typeof(CxHDAudioChannelEnumeratorClass))]
+    [ComImport]
+    public interface CxHDAudioChannelEnumerator : ICxHDAudioChannelEnumerator, _ICxHDAudioChannelEnumeratorEvents_Event {
+    }
+
+    [Guid("76216469-4D8A-426C-9693-4745F55268D9")]
+    [CoClass(typeof(CxHDAudioConfigClass))]
+    [ComImport]
+    public interface CxHDAudioConfig : ICxHDAudioConfig, _ICxHDAudioConfigEvents_Event {
+    }
+
+    [Guid("DF19DFE4-BE74-4D23-B7A4-E02C7DE78B20")]
+    [CoClass(typeof(CxHDAudioEndPointClass))]
+    [ComImport]
+    public interface CxHDAudioEndPoint : ICxHDAudioEndPoint, _ICxHDAudioEndPointEvents_Event {
+    }
+
+    [Guid("98E8F696-82A1-4116-8E0F-2B8364FAE015")]
+    [CoClass(typeof(CxHDAudioEndPointEnumeratorClass))]
+    [ComImport]
+    public interface CxHDAudioEndPointEnumerator : ICxHDAudioEndPointEnumerator, _ICxHDAudioEndPointStateChangeEvents_Event, _ICxHDAudioEndPointEnumeratorEvents_Event {
+    }
+
+    [Guid("97BAFBB7-1070-4A7C-B72A-CBED3B7C1A78")]
+    [CoClass(typeof(CxHDAudioEqualizerClass))]
+    [ComImport]
+    public interface CxHDAudioEqualizer : ICxHDAudioEqualizer, _ICxHDAudioEqualizerEvents_Event {
+    }
+
+    [Guid("DED01117-5E51-41C8-8162-80F81C32E7AF")]
+    [CoClass(typeof(CxHDAudioFactoryClass))]
+    [ComImport]
+    public interface CxHDAudioFactory : ICxHDAudioFactory, _ICxHDAudioFactoryEvents_Event {
+    }
+
+    [Guid("CB8665B2-1655-4004-BCA7-F9D54889A163")]
+    [CoClass(typeof(CxHDAudioFeaturesEnumeratorClass))]
+    [ComImport]
+    public interface CxHDAudioFeaturesEnumerator : ICxHDAudioFeaturesEnumerator, _ICxHDAudioFeaturesEnumeratorEvents_Event {
+    }
+
+    [Guid("EF4BBBC7-0139-40F7-B1CF-51B1942CAB1E")]
+    [CoClass(typeof(CxHDAudioJackConfigClass))]
+    [ComImport]
+    public interface CxHDAudioJackConfig : ICxHDAudioJackConfig, _ICxHDAudioJackConfigEvents_Event {
+    }
+
+    [Guid("85CAB6F2-F39F-4DB6-B00E-188E7C2551CB")]
+    [CoClass(typeof(CxHDAudioJackConfigEnumeratorClass))]
+    [ComImport]
+    public interface CxHDAudioJackConfigEnumerator : ICxHDAudioJackConfigEnumerator, _ICxHDAudioJackConfigEnumeratorEvents_Event {
+    }
+
+    [Guid("12CC4AEA-1EA5-42CD-9154-271470856C12")]
+    [CoClass(typeof(CxHDAudioMediaPlayerClass))]
+    [ComImport]
+    public interface CxHDAudioMediaPlayer : ICxHDAudioMediaPlayer, _ICxHDAudioMediaPlayerEvents_Event {
+    }
+
+    [Guid("760876FF-DF25-45A5-AE0E-B338961707BB")]
+    [CoClass(typeof(CxHDAudioPCMFormatEnumeratorClass))]
+    [ComImport]
+    public interface CxHDAudioPCMFormatEnumerator : ICxHDAudioPCMFormatEnumerator {
+    }
+
+    [Guid("C37F217D-EF0A-4C59-9C13-111808981313")]
+    [CoClass(typeof(CxHDAudioPeakValuesClass))]
+    [ComImport]
+    public interface CxHDAudioPeakValues : ICxHDAudioPeakValues, _ICxHDAudioPeakValuesEvents_Event {
+    }
+
+    [Guid("CCFA7916-0CCC-498D-B473-FE14D10BF657")]
+    [CoClass(typeof(CxHDAudioVoiceEffectsClass))]
+    [ComImport]
+    public interface CxHDAudioVoiceEffects : ICxHDAudioVoiceEffects, _ICxHDAudioVoiceEffectsEvents_Event {
+    }
+
+    [Guid("F9DB0FC8-5C15-4BC9-9B15-D72809CF7C99")]
+    [CoClass(typeof(CxHDMasterVolumeControlClass))]
+    [ComImport]
+    public interface CxHDMasterVolumeControl : ICxHDMasterVolumeControl, _ICxHDAudioVolumeEvents_Event {
+    }
+
+    [Guid("782ADAFC-C77D-45E6-A803-9658D8779A90")]
+    [CoClass(typeof(CxHDVolumeControlClass))]
+    [ComImport]
+    public interface CxHDVolumeControl : ICxHDVolumeControl {
+    }
+
+    [Guid("FA498690-2E46-4FEF-8E8F-4688719BA829")]
+    [CoClass(typeof(CCxEQBandEnumeratorClass))]
+    [ComImport]
+    public interface CCxEQBandEnumerator : ICCxEQBandEnumerator, _ICCxEQBandEnumeratorEvents_Event {
+    }
+
+    [Guid("E6BAC049-4057-49ED-89D7-952160D48910")]
+    [CoClass(typeof(CCxHDAudioChannelVolumeClass))]
+    [ComImport]
+    public interface CCxHDAudioChannelVolume : ICCxHDAudioChannelVolume, _ICCxHDAudioChannelVolumeEvents_Event {
+    }
+
+    /// <summary>
     /// Values 0 through 17 are received from the driver in state-change events. Handlers compare
     /// against these numbers, so existing values must keep their positions and new members can only
     /// be appended.

@@ -37,6 +37,15 @@ namespace CxHDAudioAPILib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispIdAttribute(1)]
         public virtual extern void Refresh();
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _ICxHDAudioEndPointStateChangeEvents_OnEndPointStateChangedEventHandler OnEndPointStateChanged;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _ICxHDAudioEndPointEnumeratorEvents_OnDefaultDeviceChangedEventHandler OnDefaultDeviceChanged;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _ICxHDAudioEndPointEnumeratorEvents_OnDeviceStateChangedEventHandler OnDeviceStateChanged;
     }
     
     [ComSourceInterfacesAttribute("CxHDAudioAPILib._ICxHDAudioEqualizerEvents\0\0")]
@@ -211,6 +220,36 @@ namespace CxHDAudioAPILib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispIdAttribute(33)]
         public virtual extern void ActivateInstance([MarshalAs(UnmanagedType.BStr)] string commandLineArgs);
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _ICxHDAudioFactoryEvents_OnDriverUnloadEventHandler OnDriverUnload;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _ICxHDAudioFactoryEvents_OnPortChangedEventHandler OnPortChanged;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _ICxHDAudioFactoryEvents_OnHeadphoneStatusChangedEventHandler OnHeadphoneStatusChanged;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _ICxHDAudioFactoryEvents_OnUninstallCloseEventHandler OnUninstallClose;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _ICxHDAudioFactoryEvents_OnDeviceChangedEventHandler OnDeviceChanged;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _ICxHDAudioFactoryEvents_OnPowerManagementStateChangedEventHandler OnPowerManagementStateChanged;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _ICxHDAudioFactoryEvents_OnSessionSwitchEventHandler OnSessionSwitch;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _ICxHDAudioFactoryEvents_OnModeChangedEventHandler OnModeChanged;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _ICxHDAudioFactoryEvents_OnTaskbarCreatedEventHandler OnTaskbarCreated;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _ICxHDAudioFactoryEvents_OnStartupNextInstanceEventHandler OnStartupNextInstance;
     }
 
     [ComSourceInterfacesAttribute("CxHDAudioAPILib._ICxHDAudioFeaturesEnumeratorEvents\0\0")]
@@ -256,6 +295,9 @@ namespace CxHDAudioAPILib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispIdAttribute(14)]
         public virtual extern bool IsUniversalJack();
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _ICxHDAudioJackConfigEvents_OnJackStatusChangedEventHandler OnJackStatusChanged;
     }
     
     [ComSourceInterfacesAttribute("CxHDAudioAPILib._ICxHDAudioJackConfigEnumeratorEvents\0\0")]
@@ -289,6 +331,9 @@ namespace CxHDAudioAPILib {
         [DispIdAttribute(0x60020006)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object FireJackStatusChangedEvent(uint WIDID, uint newStatus);
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _ICxHDAudioJackConfigEnumeratorEvents_OnChangeSpeakerConfigEventHandler OnChangeSpeakerConfig;
     }
     
     [ComSourceInterfacesAttribute("CxHDAudioAPILib._ICxHDAudioMediaPlayerEvents\0\0")]
@@ -433,6 +478,12 @@ namespace CxHDAudioAPILib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispIdAttribute(15)]
         public virtual extern void BoostRange(out double boostMin, out double boostMax, out double boostStep);
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _ICxHDAudioVolumeEvents_OnVolumeChangedEventHandler OnVolumeChanged;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _ICxHDAudioVolumeEvents_OnMutedEventHandler OnMuted;
     }
     
     [GuidAttribute("41F44CAE-248C-4367-B7D6-864DBD631A20")]

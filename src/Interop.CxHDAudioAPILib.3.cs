@@ -133,4 +133,147 @@ namespace CxHDAudioAPILib
         [DispId(2)]
         void OnMuted(int bValue, [MarshalAs(UnmanagedType.BStr)] string context);
     }
+
+    /// <summary>
+    /// Sources without methods: their sink helpers implement none, so their providers offer no
+    /// events.
+    /// </summary>
+    [ComImport, Guid("41BF2626-1634-48E7-A530-60E5520DBDEA"), TypeLibType(4096), InterfaceType(2)]
+    public interface _ICxHDAudioChannelEvents
+    {
+    }
+
+    [ComImport, Guid("B93FF9FF-2307-4F6F-8403-1C181C7A903D"), TypeLibType(4096), InterfaceType(2)]
+    public interface _ICxHDAudioMediaPlayerEvents
+    {
+    }
+
+    [ComImport, Guid("73864FCB-9967-4987-AEAC-0A5A85218E22"), TypeLibType(4096), InterfaceType(2)]
+    public interface _ICxHDAudioFeaturesEnumeratorEvents
+    {
+    }
+
+    [ComImport, Guid("0F3D6B5C-29AA-42CE-9352-7AA14F367601"), TypeLibType(4096), InterfaceType(2)]
+    public interface _ICxHDAudioSpeakerDeviceEvents
+    {
+    }
+
+    /// <summary>
+    /// Managed event views of the sources. ComEventInterface names the provider that the runtime
+    /// creates, with the COM object as its argument, when a handler is first added.
+    /// </summary>
+    [ComEventInterface(typeof(_ICxHDAudioEndPointStateChangeEvents), typeof(_ICxHDAudioEndPointStateChangeEvents_EventProvider)), ComVisible(false), TypeLibType(16)]
+    public interface _ICxHDAudioEndPointStateChangeEvents_Event
+    {
+        event _ICxHDAudioEndPointStateChangeEvents_OnEndPointStateChangedEventHandler OnEndPointStateChanged;
+    }
+
+    [ComEventInterface(typeof(_ICxHDAudioJackConfigEnumeratorEvents), typeof(_ICxHDAudioJackConfigEnumeratorEvents_EventProvider)), ComVisible(false), TypeLibType(16)]
+    public interface _ICxHDAudioJackConfigEnumeratorEvents_Event
+    {
+        event _ICxHDAudioJackConfigEnumeratorEvents_OnChangeSpeakerConfigEventHandler OnChangeSpeakerConfig;
+    }
+
+    [ComVisible(false), TypeLibType(16)]
+    public interface _ICxHDAudioFactoryEvents_Event
+    {
+        event _ICxHDAudioFactoryEvents_OnDriverUnloadEventHandler OnDriverUnload;
+        event _ICxHDAudioFactoryEvents_OnPortChangedEventHandler OnPortChanged;
+        event _ICxHDAudioFactoryEvents_OnHeadphoneStatusChangedEventHandler OnHeadphoneStatusChanged;
+        event _ICxHDAudioFactoryEvents_OnUninstallCloseEventHandler OnUninstallClose;
+        event _ICxHDAudioFactoryEvents_OnDeviceChangedEventHandler OnDeviceChanged;
+        event _ICxHDAudioFactoryEvents_OnPowerManagementStateChangedEventHandler OnPowerManagementStateChanged;
+        event _ICxHDAudioFactoryEvents_OnSessionSwitchEventHandler OnSessionSwitch;
+        event _ICxHDAudioFactoryEvents_OnModeChangedEventHandler OnModeChanged;
+        event _ICxHDAudioFactoryEvents_OnTaskbarCreatedEventHandler OnTaskbarCreated;
+        event _ICxHDAudioFactoryEvents_OnStartupNextInstanceEventHandler OnStartupNextInstance;
+    }
+
+    [ComVisible(false), TypeLibType(16)]
+    public interface _ICxHDAudioEndPointEnumeratorEvents_Event
+    {
+        event _ICxHDAudioEndPointEnumeratorEvents_OnDefaultDeviceChangedEventHandler OnDefaultDeviceChanged;
+        event _ICxHDAudioEndPointEnumeratorEvents_OnDeviceStateChangedEventHandler OnDeviceStateChanged;
+    }
+
+    [ComVisible(false), TypeLibType(16)]
+    public interface _ICxHDAudioJackConfigEvents_Event
+    {
+        event _ICxHDAudioJackConfigEvents_OnJackStatusChangedEventHandler OnJackStatusChanged;
+    }
+
+    [ComVisible(false), TypeLibType(16)]
+    public interface _ICxHDAudioVolumeEvents_Event
+    {
+        event _ICxHDAudioVolumeEvents_OnVolumeChangedEventHandler OnVolumeChanged;
+        event _ICxHDAudioVolumeEvents_OnMutedEventHandler OnMuted;
+    }
+
+    [ComEventInterface(typeof(_ICxHDAudioChannelEvents), typeof(_ICxHDAudioChannelEvents_EventProvider)), ComVisible(false), TypeLibType(16)]
+    public interface _ICxHDAudioChannelEvents_Event
+    {
+    }
+
+    [ComEventInterface(typeof(_ICxHDAudioMediaPlayerEvents), typeof(_ICxHDAudioMediaPlayerEvents_EventProvider)), ComVisible(false), TypeLibType(16)]
+    public interface _ICxHDAudioMediaPlayerEvents_Event
+    {
+    }
+
+    [ComEventInterface(typeof(_ICxHDAudioFeaturesEnumeratorEvents), typeof(_ICxHDAudioFeaturesEnumeratorEvents_EventProvider)), ComVisible(false), TypeLibType(16)]
+    public interface _ICxHDAudioFeaturesEnumeratorEvents_Event
+    {
+    }
+
+    [ComEventInterface(typeof(_ICxHDAudioSpeakerDeviceEvents), typeof(_ICxHDAudioSpeakerDeviceEvents_EventProvider)), ComVisible(false), TypeLibType(16)]
+    public interface _ICxHDAudioSpeakerDeviceEvents_Event
+    {
+    }
+
+    /// <summary>
+    /// The sources of these are not declared in the project, so they have no provider.
+    /// </summary>
+    [ComVisible(false), TypeLibType(16)]
+    public interface _ICxHDAudioAGCEvents_Event
+    {
+    }
+
+    [ComVisible(false), TypeLibType(16)]
+    public interface _ICxHDAudioChannelEnumeratorEvents_Event
+    {
+    }
+
+    [ComVisible(false), TypeLibType(16)]
+    public interface _ICxHDAudioConfigEvents_Event
+    {
+    }
+
+    [ComVisible(false), TypeLibType(16)]
+    public interface _ICxHDAudioEndPointEvents_Event
+    {
+    }
+
+    [ComVisible(false), TypeLibType(16)]
+    public interface _ICxHDAudioEqualizerEvents_Event
+    {
+    }
+
+    [ComVisible(false), TypeLibType(16)]
+    public interface _ICxHDAudioPeakValuesEvents_Event
+    {
+    }
+
+    [ComVisible(false), TypeLibType(16)]
+    public interface _ICxHDAudioVoiceEffectsEvents_Event
+    {
+    }
+
+    [ComVisible(false), TypeLibType(16)]
+    public interface _ICCxEQBandEnumeratorEvents_Event
+    {
+    }
+
+    [ComVisible(false), TypeLibType(16)]
+    public interface _ICCxHDAudioChannelVolumeEvents_Event
+    {
+    }
 }

@@ -4,6 +4,28 @@ namespace CxHDAudioAPILib {
   using System.Runtime.InteropServices;
   
   
+  [ClassInterface(ClassInterfaceType.None)]
+  [TypeLibType(TypeLibTypeFlags.FHidden)]
+  public sealed class _ICxHDAudioEndPointStateChangeEvents_SinkHelper : _ICxHDAudioEndPointStateChangeEvents {
+    
+    // Public fields
+    public _ICxHDAudioEndPointStateChangeEvents_OnEndPointStateChangedEventHandler m_OnEndPointStateChangedDelegate;
+    
+    public int m_dwCookie;
+    
+    public void OnEndPointStateChanged(string pwstrDeviceId, NewEndPointChange newState) {
+      if ((this.m_OnEndPointStateChangedDelegate != null)) {
+        this.m_OnEndPointStateChangedDelegate(pwstrDeviceId, newState);
+      }
+    }
+    
+    // Constructor
+    internal _ICxHDAudioEndPointStateChangeEvents_SinkHelper() {
+      this.m_dwCookie = 0;
+      this.m_OnEndPointStateChangedDelegate = null;
+    }
+  }
+  
   internal sealed partial class _ICxHDAudioEndPointStateChangeEvents_EventProvider : _ICxHDAudioEndPointStateChangeEvents_Event, IDisposable {
     
     // Private fields
