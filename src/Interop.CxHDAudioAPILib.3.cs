@@ -174,7 +174,7 @@ namespace CxHDAudioAPILib
         event _ICxHDAudioJackConfigEnumeratorEvents_OnChangeSpeakerConfigEventHandler OnChangeSpeakerConfig;
     }
 
-    [ComVisible(false), TypeLibType(16)]
+    [ComEventInterface(typeof(_ICxHDAudioFactoryEvents), typeof(_ICxHDAudioFactoryEvents_EventProvider)), ComVisible(false), TypeLibType(16)]
     public interface _ICxHDAudioFactoryEvents_Event
     {
         event _ICxHDAudioFactoryEvents_OnDriverUnloadEventHandler OnDriverUnload;
@@ -189,20 +189,20 @@ namespace CxHDAudioAPILib
         event _ICxHDAudioFactoryEvents_OnStartupNextInstanceEventHandler OnStartupNextInstance;
     }
 
-    [ComVisible(false), TypeLibType(16)]
+    [ComEventInterface(typeof(_ICxHDAudioEndPointEnumeratorEvents), typeof(_ICxHDAudioEndPointEnumeratorEvents_EventProvider)), ComVisible(false), TypeLibType(16)]
     public interface _ICxHDAudioEndPointEnumeratorEvents_Event
     {
         event _ICxHDAudioEndPointEnumeratorEvents_OnDefaultDeviceChangedEventHandler OnDefaultDeviceChanged;
         event _ICxHDAudioEndPointEnumeratorEvents_OnDeviceStateChangedEventHandler OnDeviceStateChanged;
     }
 
-    [ComVisible(false), TypeLibType(16)]
+    [ComEventInterface(typeof(_ICxHDAudioJackConfigEvents), typeof(_ICxHDAudioJackConfigEvents_EventProvider)), ComVisible(false), TypeLibType(16)]
     public interface _ICxHDAudioJackConfigEvents_Event
     {
         event _ICxHDAudioJackConfigEvents_OnJackStatusChangedEventHandler OnJackStatusChanged;
     }
 
-    [ComVisible(false), TypeLibType(16)]
+    [ComEventInterface(typeof(_ICxHDAudioVolumeEvents), typeof(_ICxHDAudioVolumeEvents_EventProvider)), ComVisible(false), TypeLibType(16)]
     public interface _ICxHDAudioVolumeEvents_Event
     {
         event _ICxHDAudioVolumeEvents_OnVolumeChangedEventHandler OnVolumeChanged;

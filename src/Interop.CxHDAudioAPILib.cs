@@ -523,6 +523,1343 @@ namespace CxHDAudioAPILib {
     }
   }
   
+  [ClassInterface(ClassInterfaceType.None)]
+  [TypeLibType(TypeLibTypeFlags.FHidden)]
+  public sealed class _ICxHDAudioFactoryEvents_SinkHelper : _ICxHDAudioFactoryEvents {
+    
+    // Public fields
+    public _ICxHDAudioFactoryEvents_OnDriverUnloadEventHandler m_OnDriverUnloadDelegate;
+    
+    public _ICxHDAudioFactoryEvents_OnPortChangedEventHandler m_OnPortChangedDelegate;
+    
+    public _ICxHDAudioFactoryEvents_OnHeadphoneStatusChangedEventHandler m_OnHeadphoneStatusChangedDelegate;
+    
+    public _ICxHDAudioFactoryEvents_OnUninstallCloseEventHandler m_OnUninstallCloseDelegate;
+    
+    public _ICxHDAudioFactoryEvents_OnDeviceChangedEventHandler m_OnDeviceChangedDelegate;
+    
+    public _ICxHDAudioFactoryEvents_OnPowerManagementStateChangedEventHandler m_OnPowerManagementStateChangedDelegate;
+    
+    public _ICxHDAudioFactoryEvents_OnSessionSwitchEventHandler m_OnSessionSwitchDelegate;
+    
+    public _ICxHDAudioFactoryEvents_OnModeChangedEventHandler m_OnModeChangedDelegate;
+    
+    public _ICxHDAudioFactoryEvents_OnTaskbarCreatedEventHandler m_OnTaskbarCreatedDelegate;
+    
+    public _ICxHDAudioFactoryEvents_OnStartupNextInstanceEventHandler m_OnStartupNextInstanceDelegate;
+    
+    public int m_dwCookie;
+    
+    public void OnDriverUnload(double newValue) {
+      if ((this.m_OnDriverUnloadDelegate != null)) {
+        this.m_OnDriverUnloadDelegate(newValue);
+      }
+    }
+    
+    public void OnPortChanged(int port, CxJackPluginStatus newStatus) {
+      if ((this.m_OnPortChangedDelegate != null)) {
+        this.m_OnPortChangedDelegate(port, newStatus);
+      }
+    }
+    
+    public void OnHeadphoneStatusChanged(CxJackPluginStatus newStatus) {
+      if ((this.m_OnHeadphoneStatusChangedDelegate != null)) {
+        this.m_OnHeadphoneStatusChangedDelegate(newStatus);
+      }
+    }
+    
+    public void OnUninstallClose() {
+      if ((this.m_OnUninstallCloseDelegate != null)) {
+        this.m_OnUninstallCloseDelegate();
+      }
+    }
+    
+    public void OnDeviceChanged(CxWindowsDeviceChange newChange, int line) {
+      if ((this.m_OnDeviceChangedDelegate != null)) {
+        this.m_OnDeviceChangedDelegate(newChange, line);
+      }
+    }
+    
+    public void OnPowerManagementStateChanged(CxPowerManagementState newPowerState) {
+      if ((this.m_OnPowerManagementStateChangedDelegate != null)) {
+        this.m_OnPowerManagementStateChangedDelegate(newPowerState);
+      }
+    }
+    
+    public void OnSessionSwitch(CxSessionSwitchOption sessionSwitchOption) {
+      if ((this.m_OnSessionSwitchDelegate != null)) {
+        this.m_OnSessionSwitchDelegate(sessionSwitchOption);
+      }
+    }
+    
+    public void OnModeChanged(CxOneKeyMode newMode) {
+      if ((this.m_OnModeChangedDelegate != null)) {
+        this.m_OnModeChangedDelegate(newMode);
+      }
+    }
+    
+    public void OnTaskbarCreated() {
+      if ((this.m_OnTaskbarCreatedDelegate != null)) {
+        this.m_OnTaskbarCreatedDelegate();
+      }
+    }
+    
+    public void OnStartupNextInstance(string commandLine) {
+      if ((this.m_OnStartupNextInstanceDelegate != null)) {
+        this.m_OnStartupNextInstanceDelegate(commandLine);
+      }
+    }
+    
+    // Constructor
+    internal _ICxHDAudioFactoryEvents_SinkHelper() {
+      this.m_dwCookie = 0;
+      this.m_OnDriverUnloadDelegate = null;
+      this.m_OnPortChangedDelegate = null;
+      this.m_OnHeadphoneStatusChangedDelegate = null;
+      this.m_OnUninstallCloseDelegate = null;
+      this.m_OnDeviceChangedDelegate = null;
+      this.m_OnPowerManagementStateChangedDelegate = null;
+      this.m_OnSessionSwitchDelegate = null;
+      this.m_OnModeChangedDelegate = null;
+      this.m_OnTaskbarCreatedDelegate = null;
+      this.m_OnStartupNextInstanceDelegate = null;
+    }
+  }
+  
+  internal sealed class _ICxHDAudioFactoryEvents_EventProvider : _ICxHDAudioFactoryEvents_Event, IDisposable {
+    
+    // Private fields
+    private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+    
+    private System.Collections.ArrayList m_aEventSinkHelpers;
+    
+    private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    
+    // Functions
+    private void Init() {
+      System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
+      Guid tempGuid;
+      tempGuid = new Guid(new byte[] {
+                250,
+                209,
+                26,
+                41,
+                212,
+                124,
+                85,
+                74,
+                134,
+                79,
+                112,
+                155,
+                106,
+                249,
+                139,
+                226});
+      this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
+      this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+      this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+    }
+    
+    public void add_OnDriverUnload(_ICxHDAudioFactoryEvents_OnDriverUnloadEventHandler handler) {
+      System.Threading.Monitor.Enter(this);
+      try {
+        if ((this.m_ConnectionPoint == null)) {
+          this.Init();
+        }
+        _ICxHDAudioFactoryEvents_SinkHelper tempSinkHelper = new _ICxHDAudioFactoryEvents_SinkHelper();
+        int tempCookie = 0;
+        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
+        tempSinkHelper.m_dwCookie = tempCookie;
+        tempSinkHelper.m_OnDriverUnloadDelegate = handler;
+        this.m_aEventSinkHelpers.Add(tempSinkHelper);
+      }
+      finally {
+        System.Threading.Monitor.Exit(this);
+      }
+    }
+    
+    public void remove_OnDriverUnload(_ICxHDAudioFactoryEvents_OnDriverUnloadEventHandler handler) {
+      System.Threading.Monitor.Enter(this);
+      try {
+        if ((this.m_aEventSinkHelpers != null)) {
+          int tempCount = this.m_aEventSinkHelpers.Count;
+          int tempLoopCount = 0;
+          if ((0 < tempCount)) {
+            do  {
+              _ICxHDAudioFactoryEvents_SinkHelper tempSinkHelper = ((_ICxHDAudioFactoryEvents_SinkHelper)(this.m_aEventSinkHelpers[tempLoopCount]));
+              if (((tempSinkHelper.m_OnDriverUnloadDelegate != null) 
+                          && (tempSinkHelper.m_OnDriverUnloadDelegate.Equals(handler) == true))) {
+                this.m_aEventSinkHelpers.RemoveAt(tempLoopCount);
+                this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                if ((tempCount <= 1)) {
+                  Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                  this.m_ConnectionPoint = null;
+                  this.m_aEventSinkHelpers = null;
+                }
+                break;
+              }
+              tempLoopCount = (tempLoopCount + 1);
+            }
+            while ((tempLoopCount < tempCount));
+          }
+        }
+      }
+      finally {
+        System.Threading.Monitor.Exit(this);
+      }
+    }
+    
+    event _ICxHDAudioFactoryEvents_OnDriverUnloadEventHandler _ICxHDAudioFactoryEvents_Event.OnDriverUnload {
+      add {
+        this.add_OnDriverUnload(value);
+      }
+      remove {
+        this.remove_OnDriverUnload(value);
+      }
+    }
+    
+    public void add_OnPortChanged(_ICxHDAudioFactoryEvents_OnPortChangedEventHandler handler) {
+      System.Threading.Monitor.Enter(this);
+      try {
+        if ((this.m_ConnectionPoint == null)) {
+          this.Init();
+        }
+        _ICxHDAudioFactoryEvents_SinkHelper tempSinkHelper = new _ICxHDAudioFactoryEvents_SinkHelper();
+        int tempCookie = 0;
+        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
+        tempSinkHelper.m_dwCookie = tempCookie;
+        tempSinkHelper.m_OnPortChangedDelegate = handler;
+        this.m_aEventSinkHelpers.Add(tempSinkHelper);
+      }
+      finally {
+        System.Threading.Monitor.Exit(this);
+      }
+    }
+    
+    public void remove_OnPortChanged(_ICxHDAudioFactoryEvents_OnPortChangedEventHandler handler) {
+      System.Threading.Monitor.Enter(this);
+      try {
+        if ((this.m_aEventSinkHelpers != null)) {
+          int tempCount = this.m_aEventSinkHelpers.Count;
+          int tempLoopCount = 0;
+          if ((0 < tempCount)) {
+            do  {
+              _ICxHDAudioFactoryEvents_SinkHelper tempSinkHelper = ((_ICxHDAudioFactoryEvents_SinkHelper)(this.m_aEventSinkHelpers[tempLoopCount]));
+              if (((tempSinkHelper.m_OnPortChangedDelegate != null) 
+                          && (tempSinkHelper.m_OnPortChangedDelegate.Equals(handler) == true))) {
+                this.m_aEventSinkHelpers.RemoveAt(tempLoopCount);
+                this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                if ((tempCount <= 1)) {
+                  Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                  this.m_ConnectionPoint = null;
+                  this.m_aEventSinkHelpers = null;
+                }
+                break;
+              }
+              tempLoopCount = (tempLoopCount + 1);
+            }
+            while ((tempLoopCount < tempCount));
+          }
+        }
+      }
+      finally {
+        System.Threading.Monitor.Exit(this);
+      }
+    }
+    
+    event _ICxHDAudioFactoryEvents_OnPortChangedEventHandler _ICxHDAudioFactoryEvents_Event.OnPortChanged {
+      add {
+        this.add_OnPortChanged(value);
+      }
+      remove {
+        this.remove_OnPortChanged(value);
+      }
+    }
+    
+    public void add_OnHeadphoneStatusChanged(_ICxHDAudioFactoryEvents_OnHeadphoneStatusChangedEventHandler handler) {
+      System.Threading.Monitor.Enter(this);
+      try {
+        if ((this.m_ConnectionPoint == null)) {
+          this.Init();
+        }
+        _ICxHDAudioFactoryEvents_SinkHelper tempSinkHelper = new _ICxHDAudioFactoryEvents_SinkHelper();
+        int tempCookie = 0;
+        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
+        tempSinkHelper.m_dwCookie = tempCookie;
+        tempSinkHelper.m_OnHeadphoneStatusChangedDelegate = handler;
+        this.m_aEventSinkHelpers.Add(tempSinkHelper);
+      }
+      finally {
+        System.Threading.Monitor.Exit(this);
+      }
+    }
+    
+    public void remove_OnHeadphoneStatusChanged(_ICxHDAudioFactoryEvents_OnHeadphoneStatusChangedEventHandler handler) {
+      System.Threading.Monitor.Enter(this);
+      try {
+        if ((this.m_aEventSinkHelpers != null)) {
+          int tempCount = this.m_aEventSinkHelpers.Count;
+          int tempLoopCount = 0;
+          if ((0 < tempCount)) {
+            do  {
+              _ICxHDAudioFactoryEvents_SinkHelper tempSinkHelper = ((_ICxHDAudioFactoryEvents_SinkHelper)(this.m_aEventSinkHelpers[tempLoopCount]));
+              if (((tempSinkHelper.m_OnHeadphoneStatusChangedDelegate != null) 
+                          && (tempSinkHelper.m_OnHeadphoneStatusChangedDelegate.Equals(handler) == true))) {
+                this.m_aEventSinkHelpers.RemoveAt(tempLoopCount);
+                this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                if ((tempCount <= 1)) {
+                  Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                  this.m_ConnectionPoint = null;
+                  this.m_aEventSinkHelpers = null;
+                }
+                break;
+              }
+              tempLoopCount = (tempLoopCount + 1);
+            }
+            while ((tempLoopCount < tempCount));
+          }
+        }
+      }
+      finally {
+        System.Threading.Monitor.Exit(this);
+      }
+    }
+    
+    event _ICxHDAudioFactoryEvents_OnHeadphoneStatusChangedEventHandler _ICxHDAudioFactoryEvents_Event.OnHeadphoneStatusChanged {
+      add {
+        this.add_OnHeadphoneStatusChanged(value);
+      }
+      remove {
+        this.remove_OnHeadphoneStatusChanged(value);
+      }
+    }
+    
+    public void add_OnUninstallClose(_ICxHDAudioFactoryEvents_OnUninstallCloseEventHandler handler) {
+      System.Threading.Monitor.Enter(this);
+      try {
+        if ((this.m_ConnectionPoint == null)) {
+          this.Init();
+        }
+        _ICxHDAudioFactoryEvents_SinkHelper tempSinkHelper = new _ICxHDAudioFactoryEvents_SinkHelper();
+        int tempCookie = 0;
+        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
+        tempSinkHelper.m_dwCookie = tempCookie;
+        tempSinkHelper.m_OnUninstallCloseDelegate = handler;
+        this.m_aEventSinkHelpers.Add(tempSinkHelper);
+      }
+      finally {
+        System.Threading.Monitor.Exit(this);
+      }
+    }
+    
+    public void remove_OnUninstallClose(_ICxHDAudioFactoryEvents_OnUninstallCloseEventHandler handler) {
+      System.Threading.Monitor.Enter(this);
+      try {
+        if ((this.m_aEventSinkHelpers != null)) {
+          int tempCount = this.m_aEventSinkHelpers.Count;
+          int tempLoopCount = 0;
+          if ((0 < tempCount)) {
+            do  {
+              _ICxHDAudioFactoryEvents_SinkHelper tempSinkHelper = ((_ICxHDAudioFactoryEvents_SinkHelper)(this.m_aEventSinkHelpers[tempLoopCount]));
+              if (((tempSinkHelper.m_OnUninstallCloseDelegate != null) 
+                          && (tempSinkHelper.m_OnUninstallCloseDelegate.Equals(handler) == true))) {
+                this.m_aEventSinkHelpers.RemoveAt(tempLoopCount);
+                this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                if ((tempCount <= 1)) {
+                  Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                  this.m_ConnectionPoint = null;
+                  this.m_aEventSinkHelpers = null;
+                }
+                break;
+              }
+              tempLoopCount = (tempLoopCount + 1);
+            }
+            while ((tempLoopCount < tempCount));
+          }
+        }
+      }
+      finally {
+        System.Threading.Monitor.Exit(this);
+      }
+    }
+    
+    event _ICxHDAudioFactoryEvents_OnUninstallCloseEventHandler _ICxHDAudioFactoryEvents_Event.OnUninstallClose {
+      add {
+        this.add_OnUninstallClose(value);
+      }
+      remove {
+        this.remove_OnUninstallClose(value);
+      }
+    }
+    
+    public void add_OnDeviceChanged(_ICxHDAudioFactoryEvents_OnDeviceChangedEventHandler handler) {
+      System.Threading.Monitor.Enter(this);
+      try {
+        if ((this.m_ConnectionPoint == null)) {
+          this.Init();
+        }
+        _ICxHDAudioFactoryEvents_SinkHelper tempSinkHelper = new _ICxHDAudioFactoryEvents_SinkHelper();
+        int tempCookie = 0;
+        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
+        tempSinkHelper.m_dwCookie = tempCookie;
+        tempSinkHelper.m_OnDeviceChangedDelegate = handler;
+        this.m_aEventSinkHelpers.Add(tempSinkHelper);
+      }
+      finally {
+        System.Threading.Monitor.Exit(this);
+      }
+    }
+    
+    public void remove_OnDeviceChanged(_ICxHDAudioFactoryEvents_OnDeviceChangedEventHandler handler) {
+      System.Threading.Monitor.Enter(this);
+      try {
+        if ((this.m_aEventSinkHelpers != null)) {
+          int tempCount = this.m_aEventSinkHelpers.Count;
+          int tempLoopCount = 0;
+          if ((0 < tempCount)) {
+            do  {
+              _ICxHDAudioFactoryEvents_SinkHelper tempSinkHelper = ((_ICxHDAudioFactoryEvents_SinkHelper)(this.m_aEventSinkHelpers[tempLoopCount]));
+              if (((tempSinkHelper.m_OnDeviceChangedDelegate != null) 
+                          && (tempSinkHelper.m_OnDeviceChangedDelegate.Equals(handler) == true))) {
+                this.m_aEventSinkHelpers.RemoveAt(tempLoopCount);
+                this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                if ((tempCount <= 1)) {
+                  Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                  this.m_ConnectionPoint = null;
+                  this.m_aEventSinkHelpers = null;
+                }
+                break;
+              }
+              tempLoopCount = (tempLoopCount + 1);
+            }
+            while ((tempLoopCount < tempCount));
+          }
+        }
+      }
+      finally {
+        System.Threading.Monitor.Exit(this);
+      }
+    }
+    
+    event _ICxHDAudioFactoryEvents_OnDeviceChangedEventHandler _ICxHDAudioFactoryEvents_Event.OnDeviceChanged {
+      add {
+        this.add_OnDeviceChanged(value);
+      }
+      remove {
+        this.remove_OnDeviceChanged(value);
+      }
+    }
+    
+    public void add_OnPowerManagementStateChanged(_ICxHDAudioFactoryEvents_OnPowerManagementStateChangedEventHandler handler) {
+      System.Threading.Monitor.Enter(this);
+      try {
+        if ((this.m_ConnectionPoint == null)) {
+          this.Init();
+        }
+        _ICxHDAudioFactoryEvents_SinkHelper tempSinkHelper = new _ICxHDAudioFactoryEvents_SinkHelper();
+        int tempCookie = 0;
+        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
+        tempSinkHelper.m_dwCookie = tempCookie;
+        tempSinkHelper.m_OnPowerManagementStateChangedDelegate = handler;
+        this.m_aEventSinkHelpers.Add(tempSinkHelper);
+      }
+      finally {
+        System.Threading.Monitor.Exit(this);
+      }
+    }
+    
+    public void remove_OnPowerManagementStateChanged(_ICxHDAudioFactoryEvents_OnPowerManagementStateChangedEventHandler handler) {
+      System.Threading.Monitor.Enter(this);
+      try {
+        if ((this.m_aEventSinkHelpers != null)) {
+          int tempCount = this.m_aEventSinkHelpers.Count;
+          int tempLoopCount = 0;
+          if ((0 < tempCount)) {
+            do  {
+              _ICxHDAudioFactoryEvents_SinkHelper tempSinkHelper = ((_ICxHDAudioFactoryEvents_SinkHelper)(this.m_aEventSinkHelpers[tempLoopCount]));
+              if (((tempSinkHelper.m_OnPowerManagementStateChangedDelegate != null) 
+                          && (tempSinkHelper.m_OnPowerManagementStateChangedDelegate.Equals(handler) == true))) {
+                this.m_aEventSinkHelpers.RemoveAt(tempLoopCount);
+                this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                if ((tempCount <= 1)) {
+                  Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                  this.m_ConnectionPoint = null;
+                  this.m_aEventSinkHelpers = null;
+                }
+                break;
+              }
+              tempLoopCount = (tempLoopCount + 1);
+            }
+            while ((tempLoopCount < tempCount));
+          }
+        }
+      }
+      finally {
+        System.Threading.Monitor.Exit(this);
+      }
+    }
+    
+    event _ICxHDAudioFactoryEvents_OnPowerManagementStateChangedEventHandler _ICxHDAudioFactoryEvents_Event.OnPowerManagementStateChanged {
+      add {
+        this.add_OnPowerManagementStateChanged(value);
+      }
+      remove {
+        this.remove_OnPowerManagementStateChanged(value);
+      }
+    }
+    
+    public void add_OnSessionSwitch(_ICxHDAudioFactoryEvents_OnSessionSwitchEventHandler handler) {
+      System.Threading.Monitor.Enter(this);
+      try {
+        if ((this.m_ConnectionPoint == null)) {
+          this.Init();
+        }
+        _ICxHDAudioFactoryEvents_SinkHelper tempSinkHelper = new _ICxHDAudioFactoryEvents_SinkHelper();
+        int tempCookie = 0;
+        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
+        tempSinkHelper.m_dwCookie = tempCookie;
+        tempSinkHelper.m_OnSessionSwitchDelegate = handler;
+        this.m_aEventSinkHelpers.Add(tempSinkHelper);
+      }
+      finally {
+        System.Threading.Monitor.Exit(this);
+      }
+    }
+    
+    public void remove_OnSessionSwitch(_ICxHDAudioFactoryEvents_OnSessionSwitchEventHandler handler) {
+      System.Threading.Monitor.Enter(this);
+      try {
+        if ((this.m_aEventSinkHelpers != null)) {
+          int tempCount = this.m_aEventSinkHelpers.Count;
+          int tempLoopCount = 0;
+          if ((0 < tempCount)) {
+            do  {
+              _ICxHDAudioFactoryEvents_SinkHelper tempSinkHelper = ((_ICxHDAudioFactoryEvents_SinkHelper)(this.m_aEventSinkHelpers[tempLoopCount]));
+              if (((tempSinkHelper.m_OnSessionSwitchDelegate != null) 
+                          && (tempSinkHelper.m_OnSessionSwitchDelegate.Equals(handler) == true))) {
+                this.m_aEventSinkHelpers.RemoveAt(tempLoopCount);
+                this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                if ((tempCount <= 1)) {
+                  Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                  this.m_ConnectionPoint = null;
+                  this.m_aEventSinkHelpers = null;
+                }
+                break;
+              }
+              tempLoopCount = (tempLoopCount + 1);
+            }
+            while ((tempLoopCount < tempCount));
+          }
+        }
+      }
+      finally {
+        System.Threading.Monitor.Exit(this);
+      }
+    }
+    
+    event _ICxHDAudioFactoryEvents_OnSessionSwitchEventHandler _ICxHDAudioFactoryEvents_Event.OnSessionSwitch {
+      add {
+        this.add_OnSessionSwitch(value);
+      }
+      remove {
+        this.remove_OnSessionSwitch(value);
+      }
+    }
+    
+    public void add_OnModeChanged(_ICxHDAudioFactoryEvents_OnModeChangedEventHandler handler) {
+      System.Threading.Monitor.Enter(this);
+      try {
+        if ((this.m_ConnectionPoint == null)) {
+          this.Init();
+        }
+        _ICxHDAudioFactoryEvents_SinkHelper tempSinkHelper = new _ICxHDAudioFactoryEvents_SinkHelper();
+        int tempCookie = 0;
+        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
+        tempSinkHelper.m_dwCookie = tempCookie;
+        tempSinkHelper.m_OnModeChangedDelegate = handler;
+        this.m_aEventSinkHelpers.Add(tempSinkHelper);
+      }
+      finally {
+        System.Threading.Monitor.Exit(this);
+      }
+    }
+    
+    public void remove_OnModeChanged(_ICxHDAudioFactoryEvents_OnModeChangedEventHandler handler) {
+      System.Threading.Monitor.Enter(this);
+      try {
+        if ((this.m_aEventSinkHelpers != null)) {
+          int tempCount = this.m_aEventSinkHelpers.Count;
+          int tempLoopCount = 0;
+          if ((0 < tempCount)) {
+            do  {
+              _ICxHDAudioFactoryEvents_SinkHelper tempSinkHelper = ((_ICxHDAudioFactoryEvents_SinkHelper)(this.m_aEventSinkHelpers[tempLoopCount]));
+              if (((tempSinkHelper.m_OnModeChangedDelegate != null) 
+                          && (tempSinkHelper.m_OnModeChangedDelegate.Equals(handler) == true))) {
+                this.m_aEventSinkHelpers.RemoveAt(tempLoopCount);
+                this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                if ((tempCount <= 1)) {
+                  Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                  this.m_ConnectionPoint = null;
+                  this.m_aEventSinkHelpers = null;
+                }
+                break;
+              }
+              tempLoopCount = (tempLoopCount + 1);
+            }
+            while ((tempLoopCount < tempCount));
+          }
+        }
+      }
+      finally {
+        System.Threading.Monitor.Exit(this);
+      }
+    }
+    
+    event _ICxHDAudioFactoryEvents_OnModeChangedEventHandler _ICxHDAudioFactoryEvents_Event.OnModeChanged {
+      add {
+        this.add_OnModeChanged(value);
+      }
+      remove {
+        this.remove_OnModeChanged(value);
+      }
+    }
+    
+    public void add_OnTaskbarCreated(_ICxHDAudioFactoryEvents_OnTaskbarCreatedEventHandler handler) {
+      System.Threading.Monitor.Enter(this);
+      try {
+        if ((this.m_ConnectionPoint == null)) {
+          this.Init();
+        }
+        _ICxHDAudioFactoryEvents_SinkHelper tempSinkHelper = new _ICxHDAudioFactoryEvents_SinkHelper();
+        int tempCookie = 0;
+        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
+        tempSinkHelper.m_dwCookie = tempCookie;
+        tempSinkHelper.m_OnTaskbarCreatedDelegate = handler;
+        this.m_aEventSinkHelpers.Add(tempSinkHelper);
+      }
+      finally {
+        System.Threading.Monitor.Exit(this);
+      }
+    }
+    
+    public void remove_OnTaskbarCreated(_ICxHDAudioFactoryEvents_OnTaskbarCreatedEventHandler handler) {
+      System.Threading.Monitor.Enter(this);
+      try {
+        if ((this.m_aEventSinkHelpers != null)) {
+          int tempCount = this.m_aEventSinkHelpers.Count;
+          int tempLoopCount = 0;
+          if ((0 < tempCount)) {
+            do  {
+              _ICxHDAudioFactoryEvents_SinkHelper tempSinkHelper = ((_ICxHDAudioFactoryEvents_SinkHelper)(this.m_aEventSinkHelpers[tempLoopCount]));
+              if (((tempSinkHelper.m_OnTaskbarCreatedDelegate != null) 
+                          && (tempSinkHelper.m_OnTaskbarCreatedDelegate.Equals(handler) == true))) {
+                this.m_aEventSinkHelpers.RemoveAt(tempLoopCount);
+                this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                if ((tempCount <= 1)) {
+                  Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                  this.m_ConnectionPoint = null;
+                  this.m_aEventSinkHelpers = null;
+                }
+                break;
+              }
+              tempLoopCount = (tempLoopCount + 1);
+            }
+            while ((tempLoopCount < tempCount));
+          }
+        }
+      }
+      finally {
+        System.Threading.Monitor.Exit(this);
+      }
+    }
+    
+    event _ICxHDAudioFactoryEvents_OnTaskbarCreatedEventHandler _ICxHDAudioFactoryEvents_Event.OnTaskbarCreated {
+      add {
+        this.add_OnTaskbarCreated(value);
+      }
+      remove {
+        this.remove_OnTaskbarCreated(value);
+      }
+    }
+    
+    public void add_OnStartupNextInstance(_ICxHDAudioFactoryEvents_OnStartupNextInstanceEventHandler handler) {
+      System.Threading.Monitor.Enter(this);
+      try {
+        if ((this.m_ConnectionPoint == null)) {
+          this.Init();
+        }
+        _ICxHDAudioFactoryEvents_SinkHelper tempSinkHelper = new _ICxHDAudioFactoryEvents_SinkHelper();
+        int tempCookie = 0;
+        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
+        tempSinkHelper.m_dwCookie = tempCookie;
+        tempSinkHelper.m_OnStartupNextInstanceDelegate = handler;
+        this.m_aEventSinkHelpers.Add(tempSinkHelper);
+      }
+      finally {
+        System.Threading.Monitor.Exit(this);
+      }
+    }
+    
+    public void remove_OnStartupNextInstance(_ICxHDAudioFactoryEvents_OnStartupNextInstanceEventHandler handler) {
+      System.Threading.Monitor.Enter(this);
+      try {
+        if ((this.m_aEventSinkHelpers != null)) {
+          int tempCount = this.m_aEventSinkHelpers.Count;
+          int tempLoopCount = 0;
+          if ((0 < tempCount)) {
+            do  {
+              _ICxHDAudioFactoryEvents_SinkHelper tempSinkHelper = ((_ICxHDAudioFactoryEvents_SinkHelper)(this.m_aEventSinkHelpers[tempLoopCount]));
+              if (((tempSinkHelper.m_OnStartupNextInstanceDelegate != null) 
+                          && (tempSinkHelper.m_OnStartupNextInstanceDelegate.Equals(handler) == true))) {
+                this.m_aEventSinkHelpers.RemoveAt(tempLoopCount);
+                this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                if ((tempCount <= 1)) {
+                  Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                  this.m_ConnectionPoint = null;
+                  this.m_aEventSinkHelpers = null;
+                }
+                break;
+              }
+              tempLoopCount = (tempLoopCount + 1);
+            }
+            while ((tempLoopCount < tempCount));
+          }
+        }
+      }
+      finally {
+        System.Threading.Monitor.Exit(this);
+      }
+    }
+    
+    event _ICxHDAudioFactoryEvents_OnStartupNextInstanceEventHandler _ICxHDAudioFactoryEvents_Event.OnStartupNextInstance {
+      add {
+        this.add_OnStartupNextInstance(value);
+      }
+      remove {
+        this.remove_OnStartupNextInstance(value);
+      }
+    }
+    
+    // Constructor
+    public _ICxHDAudioFactoryEvents_EventProvider(object obj) {
+      this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(obj));
+    }
+    
+    public void Dispose() {
+      this.Finalize();
+      GC.SuppressFinalize(this);
+    }
+    
+    public void Finalize() {
+      System.Threading.Monitor.Enter(this);
+      try {
+        if ((this.m_ConnectionPoint != null)) {
+          int tempCount = this.m_aEventSinkHelpers.Count;
+          int tempLoopCount = 0;
+          if ((0 < tempCount)) {
+            do  {
+              _ICxHDAudioFactoryEvents_SinkHelper tempSinkHelper = ((_ICxHDAudioFactoryEvents_SinkHelper)(this.m_aEventSinkHelpers[tempLoopCount]));
+              this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+              tempLoopCount = (tempLoopCount + 1);
+            }
+            while ((tempLoopCount < tempCount));
+          }
+          Marshal.ReleaseComObject(this.m_ConnectionPoint);
+        }
+      }
+      catch (System.Exception ) {
+      }
+      finally {
+        System.Threading.Monitor.Exit(this);
+      }
+    }
+  }
+  
+  [ClassInterface(ClassInterfaceType.None)]
+  [TypeLibType(TypeLibTypeFlags.FHidden)]
+  public sealed class _ICxHDAudioEndPointEnumeratorEvents_SinkHelper : _ICxHDAudioEndPointEnumeratorEvents {
+    
+    // Public fields
+    public _ICxHDAudioEndPointEnumeratorEvents_OnDefaultDeviceChangedEventHandler m_OnDefaultDeviceChangedDelegate;
+    
+    public _ICxHDAudioEndPointEnumeratorEvents_OnDeviceStateChangedEventHandler m_OnDeviceStateChangedDelegate;
+    
+    public int m_dwCookie;
+    
+    public void OnDefaultDeviceChanged(string pwstrDeviceId) {
+      if ((this.m_OnDefaultDeviceChangedDelegate != null)) {
+        this.m_OnDefaultDeviceChangedDelegate(pwstrDeviceId);
+      }
+    }
+    
+    public void OnDeviceStateChanged(string pwstrDeviceId, NewEndPointChange newState) {
+      if ((this.m_OnDeviceStateChangedDelegate != null)) {
+        this.m_OnDeviceStateChangedDelegate(pwstrDeviceId, newState);
+      }
+    }
+    
+    // Constructor
+    internal _ICxHDAudioEndPointEnumeratorEvents_SinkHelper() {
+      this.m_dwCookie = 0;
+      this.m_OnDefaultDeviceChangedDelegate = null;
+      this.m_OnDeviceStateChangedDelegate = null;
+    }
+  }
+  
+  internal sealed class _ICxHDAudioEndPointEnumeratorEvents_EventProvider : _ICxHDAudioEndPointEnumeratorEvents_Event, IDisposable {
+    
+    // Private fields
+    private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+    
+    private System.Collections.ArrayList m_aEventSinkHelpers;
+    
+    private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    
+    // Functions
+    private void Init() {
+      System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
+      Guid tempGuid;
+      tempGuid = new Guid(new byte[] {
+                12,
+                171,
+                134,
+                224,
+                16,
+                146,
+                159,
+                77,
+                155,
+                243,
+                28,
+                12,
+                81,
+                145,
+                88,
+                131});
+      this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
+      this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+      this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+    }
+    
+    public void add_OnDefaultDeviceChanged(_ICxHDAudioEndPointEnumeratorEvents_OnDefaultDeviceChangedEventHandler handler) {
+      System.Threading.Monitor.Enter(this);
+      try {
+        if ((this.m_ConnectionPoint == null)) {
+          this.Init();
+        }
+        _ICxHDAudioEndPointEnumeratorEvents_SinkHelper tempSinkHelper = new _ICxHDAudioEndPointEnumeratorEvents_SinkHelper();
+        int tempCookie = 0;
+        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
+        tempSinkHelper.m_dwCookie = tempCookie;
+        tempSinkHelper.m_OnDefaultDeviceChangedDelegate = handler;
+        this.m_aEventSinkHelpers.Add(tempSinkHelper);
+      }
+      finally {
+        System.Threading.Monitor.Exit(this);
+      }
+    }
+    
+    public void remove_OnDefaultDeviceChanged(_ICxHDAudioEndPointEnumeratorEvents_OnDefaultDeviceChangedEventHandler handler) {
+      System.Threading.Monitor.Enter(this);
+      try {
+        if ((this.m_aEventSinkHelpers != null)) {
+          int tempCount = this.m_aEventSinkHelpers.Count;
+          int tempLoopCount = 0;
+          if ((0 < tempCount)) {
+            do  {
+              _ICxHDAudioEndPointEnumeratorEvents_SinkHelper tempSinkHelper = ((_ICxHDAudioEndPointEnumeratorEvents_SinkHelper)(this.m_aEventSinkHelpers[tempLoopCount]));
+              if (((tempSinkHelper.m_OnDefaultDeviceChangedDelegate != null) 
+                          && (tempSinkHelper.m_OnDefaultDeviceChangedDelegate.Equals(handler) == true))) {
+                this.m_aEventSinkHelpers.RemoveAt(tempLoopCount);
+                this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                if ((tempCount <= 1)) {
+                  Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                  this.m_ConnectionPoint = null;
+                  this.m_aEventSinkHelpers = null;
+                }
+                break;
+              }
+              tempLoopCount = (tempLoopCount + 1);
+            }
+            while ((tempLoopCount < tempCount));
+          }
+        }
+      }
+      finally {
+        System.Threading.Monitor.Exit(this);
+      }
+    }
+    
+    event _ICxHDAudioEndPointEnumeratorEvents_OnDefaultDeviceChangedEventHandler _ICxHDAudioEndPointEnumeratorEvents_Event.OnDefaultDeviceChanged {
+      add {
+        this.add_OnDefaultDeviceChanged(value);
+      }
+      remove {
+        this.remove_OnDefaultDeviceChanged(value);
+      }
+    }
+    
+    public void add_OnDeviceStateChanged(_ICxHDAudioEndPointEnumeratorEvents_OnDeviceStateChangedEventHandler handler) {
+      System.Threading.Monitor.Enter(this);
+      try {
+        if ((this.m_ConnectionPoint == null)) {
+          this.Init();
+        }
+        _ICxHDAudioEndPointEnumeratorEvents_SinkHelper tempSinkHelper = new _ICxHDAudioEndPointEnumeratorEvents_SinkHelper();
+        int tempCookie = 0;
+        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
+        tempSinkHelper.m_dwCookie = tempCookie;
+        tempSinkHelper.m_OnDeviceStateChangedDelegate = handler;
+        this.m_aEventSinkHelpers.Add(tempSinkHelper);
+      }
+      finally {
+        System.Threading.Monitor.Exit(this);
+      }
+    }
+    
+    public void remove_OnDeviceStateChanged(_ICxHDAudioEndPointEnumeratorEvents_OnDeviceStateChangedEventHandler handler) {
+      System.Threading.Monitor.Enter(this);
+      try {
+        if ((this.m_aEventSinkHelpers != null)) {
+          int tempCount = this.m_aEventSinkHelpers.Count;
+          int tempLoopCount = 0;
+          if ((0 < tempCount)) {
+            do  {
+              _ICxHDAudioEndPointEnumeratorEvents_SinkHelper tempSinkHelper = ((_ICxHDAudioEndPointEnumeratorEvents_SinkHelper)(this.m_aEventSinkHelpers[tempLoopCount]));
+              if (((tempSinkHelper.m_OnDeviceStateChangedDelegate != null) 
+                          && (tempSinkHelper.m_OnDeviceStateChangedDelegate.Equals(handler) == true))) {
+                this.m_aEventSinkHelpers.RemoveAt(tempLoopCount);
+                this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                if ((tempCount <= 1)) {
+                  Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                  this.m_ConnectionPoint = null;
+                  this.m_aEventSinkHelpers = null;
+                }
+                break;
+              }
+              tempLoopCount = (tempLoopCount + 1);
+            }
+            while ((tempLoopCount < tempCount));
+          }
+        }
+      }
+      finally {
+        System.Threading.Monitor.Exit(this);
+      }
+    }
+    
+    event _ICxHDAudioEndPointEnumeratorEvents_OnDeviceStateChangedEventHandler _ICxHDAudioEndPointEnumeratorEvents_Event.OnDeviceStateChanged {
+      add {
+        this.add_OnDeviceStateChanged(value);
+      }
+      remove {
+        this.remove_OnDeviceStateChanged(value);
+      }
+    }
+    
+    // Constructor
+    public _ICxHDAudioEndPointEnumeratorEvents_EventProvider(object obj) {
+      this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(obj));
+    }
+    
+    public void Dispose() {
+      this.Finalize();
+      GC.SuppressFinalize(this);
+    }
+    
+    public void Finalize() {
+      System.Threading.Monitor.Enter(this);
+      try {
+        if ((this.m_ConnectionPoint != null)) {
+          int tempCount = this.m_aEventSinkHelpers.Count;
+          int tempLoopCount = 0;
+          if ((0 < tempCount)) {
+            do  {
+              _ICxHDAudioEndPointEnumeratorEvents_SinkHelper tempSinkHelper = ((_ICxHDAudioEndPointEnumeratorEvents_SinkHelper)(this.m_aEventSinkHelpers[tempLoopCount]));
+              this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+              tempLoopCount = (tempLoopCount + 1);
+            }
+            while ((tempLoopCount < tempCount));
+          }
+          Marshal.ReleaseComObject(this.m_ConnectionPoint);
+        }
+      }
+      catch (System.Exception ) {
+      }
+      finally {
+        System.Threading.Monitor.Exit(this);
+      }
+    }
+  }
+  
+  [ClassInterface(ClassInterfaceType.None)]
+  [TypeLibType(TypeLibTypeFlags.FHidden)]
+  public sealed class _ICxHDAudioJackConfigEvents_SinkHelper : _ICxHDAudioJackConfigEvents {
+    
+    // Public fields
+    public _ICxHDAudioJackConfigEvents_OnJackStatusChangedEventHandler m_OnJackStatusChangedDelegate;
+    
+    public int m_dwCookie;
+    
+    public void OnJackStatusChanged(CxJackPluginStatus newStatus) {
+      if ((this.m_OnJackStatusChangedDelegate != null)) {
+        this.m_OnJackStatusChangedDelegate(newStatus);
+      }
+    }
+    
+    // Constructor
+    internal _ICxHDAudioJackConfigEvents_SinkHelper() {
+      this.m_dwCookie = 0;
+      this.m_OnJackStatusChangedDelegate = null;
+    }
+  }
+  
+  internal sealed class _ICxHDAudioJackConfigEvents_EventProvider : _ICxHDAudioJackConfigEvents_Event, IDisposable {
+    
+    // Private fields
+    private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+    
+    private System.Collections.ArrayList m_aEventSinkHelpers;
+    
+    private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    
+    // Functions
+    private void Init() {
+      System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
+      Guid tempGuid;
+      tempGuid = new Guid(new byte[] {
+                251,
+                119,
+                225,
+                201,
+                92,
+                3,
+                40,
+                71,
+                131,
+                148,
+                100,
+                151,
+                236,
+                228,
+                168,
+                210});
+      this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
+      this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+      this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+    }
+    
+    public void add_OnJackStatusChanged(_ICxHDAudioJackConfigEvents_OnJackStatusChangedEventHandler handler) {
+      System.Threading.Monitor.Enter(this);
+      try {
+        if ((this.m_ConnectionPoint == null)) {
+          this.Init();
+        }
+        _ICxHDAudioJackConfigEvents_SinkHelper tempSinkHelper = new _ICxHDAudioJackConfigEvents_SinkHelper();
+        int tempCookie = 0;
+        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
+        tempSinkHelper.m_dwCookie = tempCookie;
+        tempSinkHelper.m_OnJackStatusChangedDelegate = handler;
+        this.m_aEventSinkHelpers.Add(tempSinkHelper);
+      }
+      finally {
+        System.Threading.Monitor.Exit(this);
+      }
+    }
+    
+    public void remove_OnJackStatusChanged(_ICxHDAudioJackConfigEvents_OnJackStatusChangedEventHandler handler) {
+      System.Threading.Monitor.Enter(this);
+      try {
+        if ((this.m_aEventSinkHelpers != null)) {
+          int tempCount = this.m_aEventSinkHelpers.Count;
+          int tempLoopCount = 0;
+          if ((0 < tempCount)) {
+            do  {
+              _ICxHDAudioJackConfigEvents_SinkHelper tempSinkHelper = ((_ICxHDAudioJackConfigEvents_SinkHelper)(this.m_aEventSinkHelpers[tempLoopCount]));
+              if (((tempSinkHelper.m_OnJackStatusChangedDelegate != null) 
+                          && (tempSinkHelper.m_OnJackStatusChangedDelegate.Equals(handler) == true))) {
+                this.m_aEventSinkHelpers.RemoveAt(tempLoopCount);
+                this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                if ((tempCount <= 1)) {
+                  Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                  this.m_ConnectionPoint = null;
+                  this.m_aEventSinkHelpers = null;
+                }
+                break;
+              }
+              tempLoopCount = (tempLoopCount + 1);
+            }
+            while ((tempLoopCount < tempCount));
+          }
+        }
+      }
+      finally {
+        System.Threading.Monitor.Exit(this);
+      }
+    }
+    
+    event _ICxHDAudioJackConfigEvents_OnJackStatusChangedEventHandler _ICxHDAudioJackConfigEvents_Event.OnJackStatusChanged {
+      add {
+        this.add_OnJackStatusChanged(value);
+      }
+      remove {
+        this.remove_OnJackStatusChanged(value);
+      }
+    }
+    
+    // Constructor
+    public _ICxHDAudioJackConfigEvents_EventProvider(object obj) {
+      this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(obj));
+    }
+    
+    public void Dispose() {
+      this.Finalize();
+      GC.SuppressFinalize(this);
+    }
+    
+    public void Finalize() {
+      System.Threading.Monitor.Enter(this);
+      try {
+        if ((this.m_ConnectionPoint != null)) {
+          int tempCount = this.m_aEventSinkHelpers.Count;
+          int tempLoopCount = 0;
+          if ((0 < tempCount)) {
+            do  {
+              _ICxHDAudioJackConfigEvents_SinkHelper tempSinkHelper = ((_ICxHDAudioJackConfigEvents_SinkHelper)(this.m_aEventSinkHelpers[tempLoopCount]));
+              this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+              tempLoopCount = (tempLoopCount + 1);
+            }
+            while ((tempLoopCount < tempCount));
+          }
+          Marshal.ReleaseComObject(this.m_ConnectionPoint);
+        }
+      }
+      catch (System.Exception ) {
+      }
+      finally {
+        System.Threading.Monitor.Exit(this);
+      }
+    }
+  }
+  
+  [ClassInterface(ClassInterfaceType.None)]
+  [TypeLibType(TypeLibTypeFlags.FHidden)]
+  public sealed class _ICxHDAudioVolumeEvents_SinkHelper : _ICxHDAudioVolumeEvents {
+    
+    // Public fields
+    public _ICxHDAudioVolumeEvents_OnVolumeChangedEventHandler m_OnVolumeChangedDelegate;
+    
+    public _ICxHDAudioVolumeEvents_OnMutedEventHandler m_OnMutedDelegate;
+    
+    public int m_dwCookie;
+    
+    public void OnVolumeChanged(double newValue, string context) {
+      if ((this.m_OnVolumeChangedDelegate != null)) {
+        this.m_OnVolumeChangedDelegate(newValue, context);
+      }
+    }
+    
+    public void OnMuted(int bValue, string context) {
+      if ((this.m_OnMutedDelegate != null)) {
+        this.m_OnMutedDelegate(bValue, context);
+      }
+    }
+    
+    // Constructor
+    internal _ICxHDAudioVolumeEvents_SinkHelper() {
+      this.m_dwCookie = 0;
+      this.m_OnVolumeChangedDelegate = null;
+      this.m_OnMutedDelegate = null;
+    }
+  }
+  
+  internal sealed class _ICxHDAudioVolumeEvents_EventProvider : _ICxHDAudioVolumeEvents_Event, IDisposable {
+    
+    // Private fields
+    private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+    
+    private System.Collections.ArrayList m_aEventSinkHelpers;
+    
+    private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    
+    // Functions
+    private void Init() {
+      System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
+      Guid tempGuid;
+      tempGuid = new Guid(new byte[] {
+                217,
+                106,
+                37,
+                74,
+                65,
+                152,
+                48,
+                74,
+                168,
+                216,
+                46,
+                1,
+                149,
+                199,
+                243,
+                83});
+      this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
+      this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+      this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+    }
+    
+    public void add_OnVolumeChanged(_ICxHDAudioVolumeEvents_OnVolumeChangedEventHandler handler) {
+      System.Threading.Monitor.Enter(this);
+      try {
+        if ((this.m_ConnectionPoint == null)) {
+          this.Init();
+        }
+        _ICxHDAudioVolumeEvents_SinkHelper tempSinkHelper = new _ICxHDAudioVolumeEvents_SinkHelper();
+        int tempCookie = 0;
+        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
+        tempSinkHelper.m_dwCookie = tempCookie;
+        tempSinkHelper.m_OnVolumeChangedDelegate = handler;
+        this.m_aEventSinkHelpers.Add(tempSinkHelper);
+      }
+      finally {
+        System.Threading.Monitor.Exit(this);
+      }
+    }
+    
+    public void remove_OnVolumeChanged(_ICxHDAudioVolumeEvents_OnVolumeChangedEventHandler handler) {
+      System.Threading.Monitor.Enter(this);
+      try {
+        if ((this.m_aEventSinkHelpers != null)) {
+          int tempCount = this.m_aEventSinkHelpers.Count;
+          int tempLoopCount = 0;
+          if ((0 < tempCount)) {
+            do  {
+              _ICxHDAudioVolumeEvents_SinkHelper tempSinkHelper = ((_ICxHDAudioVolumeEvents_SinkHelper)(this.m_aEventSinkHelpers[tempLoopCount]));
+              if (((tempSinkHelper.m_OnVolumeChangedDelegate != null) 
+                          && (tempSinkHelper.m_OnVolumeChangedDelegate.Equals(handler) == true))) {
+                this.m_aEventSinkHelpers.RemoveAt(tempLoopCount);
+                this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                if ((tempCount <= 1)) {
+                  Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                  this.m_ConnectionPoint = null;
+                  this.m_aEventSinkHelpers = null;
+                }
+                break;
+              }
+              tempLoopCount = (tempLoopCount + 1);
+            }
+            while ((tempLoopCount < tempCount));
+          }
+        }
+      }
+      finally {
+        System.Threading.Monitor.Exit(this);
+      }
+    }
+    
+    event _ICxHDAudioVolumeEvents_OnVolumeChangedEventHandler _ICxHDAudioVolumeEvents_Event.OnVolumeChanged {
+      add {
+        this.add_OnVolumeChanged(value);
+      }
+      remove {
+        this.remove_OnVolumeChanged(value);
+      }
+    }
+    
+    public void add_OnMuted(_ICxHDAudioVolumeEvents_OnMutedEventHandler handler) {
+      System.Threading.Monitor.Enter(this);
+      try {
+        if ((this.m_ConnectionPoint == null)) {
+          this.Init();
+        }
+        _ICxHDAudioVolumeEvents_SinkHelper tempSinkHelper = new _ICxHDAudioVolumeEvents_SinkHelper();
+        int tempCookie = 0;
+        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
+        tempSinkHelper.m_dwCookie = tempCookie;
+        tempSinkHelper.m_OnMutedDelegate = handler;
+        this.m_aEventSinkHelpers.Add(tempSinkHelper);
+      }
+      finally {
+        System.Threading.Monitor.Exit(this);
+      }
+    }
+    
+    public void remove_OnMuted(_ICxHDAudioVolumeEvents_OnMutedEventHandler handler) {
+      System.Threading.Monitor.Enter(this);
+      try {
+        if ((this.m_aEventSinkHelpers != null)) {
+          int tempCount = this.m_aEventSinkHelpers.Count;
+          int tempLoopCount = 0;
+          if ((0 < tempCount)) {
+            do  {
+              _ICxHDAudioVolumeEvents_SinkHelper tempSinkHelper = ((_ICxHDAudioVolumeEvents_SinkHelper)(this.m_aEventSinkHelpers[tempLoopCount]));
+              if (((tempSinkHelper.m_OnMutedDelegate != null) 
+                          && (tempSinkHelper.m_OnMutedDelegate.Equals(handler) == true))) {
+                this.m_aEventSinkHelpers.RemoveAt(tempLoopCount);
+                this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                if ((tempCount <= 1)) {
+                  Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                  this.m_ConnectionPoint = null;
+                  this.m_aEventSinkHelpers = null;
+                }
+                break;
+              }
+              tempLoopCount = (tempLoopCount + 1);
+            }
+            while ((tempLoopCount < tempCount));
+          }
+        }
+      }
+      finally {
+        System.Threading.Monitor.Exit(this);
+      }
+    }
+    
+    event _ICxHDAudioVolumeEvents_OnMutedEventHandler _ICxHDAudioVolumeEvents_Event.OnMuted {
+      add {
+        this.add_OnMuted(value);
+      }
+      remove {
+        this.remove_OnMuted(value);
+      }
+    }
+    
+    // Constructor
+    public _ICxHDAudioVolumeEvents_EventProvider(object obj) {
+      this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(obj));
+    }
+    
+    public void Dispose() {
+      this.Finalize();
+      GC.SuppressFinalize(this);
+    }
+    
+    public void Finalize() {
+      System.Threading.Monitor.Enter(this);
+      try {
+        if ((this.m_ConnectionPoint != null)) {
+          int tempCount = this.m_aEventSinkHelpers.Count;
+          int tempLoopCount = 0;
+          if ((0 < tempCount)) {
+            do  {
+              _ICxHDAudioVolumeEvents_SinkHelper tempSinkHelper = ((_ICxHDAudioVolumeEvents_SinkHelper)(this.m_aEventSinkHelpers[tempLoopCount]));
+              this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+              tempLoopCount = (tempLoopCount + 1);
+            }
+            while ((tempLoopCount < tempCount));
+          }
+          Marshal.ReleaseComObject(this.m_ConnectionPoint);
+        }
+      }
+      catch (System.Exception ) {
+      }
+      finally {
+        System.Threading.Monitor.Exit(this);
+      }
+    }
+  }
+  
   /// <summary>
   /// The ComSourceInterfaces list is separated by nulls and ends with two. GetEnumerator uses
   /// DispId -4, the standard new-enum ID, and the custom marshaler wraps the COM enumerator as an

@@ -14,6 +14,21 @@ namespace CxHDAudioAPILib.Tests {
     public static TheoryData<Type, string> Events = new TheoryData<Type, string> {
       { typeof(_ICxHDAudioEndPointStateChangeEvents_Event), "OnEndPointStateChanged" },
       { typeof(_ICxHDAudioJackConfigEnumeratorEvents_Event), "OnChangeSpeakerConfig" },
+      { typeof(_ICxHDAudioFactoryEvents_Event), "OnDriverUnload" },
+      { typeof(_ICxHDAudioFactoryEvents_Event), "OnPortChanged" },
+      { typeof(_ICxHDAudioFactoryEvents_Event), "OnHeadphoneStatusChanged" },
+      { typeof(_ICxHDAudioFactoryEvents_Event), "OnUninstallClose" },
+      { typeof(_ICxHDAudioFactoryEvents_Event), "OnDeviceChanged" },
+      { typeof(_ICxHDAudioFactoryEvents_Event), "OnPowerManagementStateChanged" },
+      { typeof(_ICxHDAudioFactoryEvents_Event), "OnSessionSwitch" },
+      { typeof(_ICxHDAudioFactoryEvents_Event), "OnModeChanged" },
+      { typeof(_ICxHDAudioFactoryEvents_Event), "OnTaskbarCreated" },
+      { typeof(_ICxHDAudioFactoryEvents_Event), "OnStartupNextInstance" },
+      { typeof(_ICxHDAudioEndPointEnumeratorEvents_Event), "OnDefaultDeviceChanged" },
+      { typeof(_ICxHDAudioEndPointEnumeratorEvents_Event), "OnDeviceStateChanged" },
+      { typeof(_ICxHDAudioJackConfigEvents_Event), "OnJackStatusChanged" },
+      { typeof(_ICxHDAudioVolumeEvents_Event), "OnVolumeChanged" },
+      { typeof(_ICxHDAudioVolumeEvents_Event), "OnMuted" },
     };
 
     [Theory]
