@@ -660,13 +660,9 @@ namespace CxHDAudioAPILib {
         SPDIFDevice = 8,
     }
     
-    /// <summary>
-    /// None and Normal share the value 5, so converting 5 back to a name can give either one, and a
-    /// switch statement cannot have separate cases for both.
-    /// </summary>
     public enum CxSAEQProfile {
         
-        None = 5,
+        None = 0,
         
         Classical = 1,
         

@@ -1,5 +1,6 @@
 namespace CxHDAudioAPILib.Tests {
   using System;
+  using System.Linq;
   using System.Reflection;
   using System.Runtime.InteropServices;
   using Xunit;
@@ -36,6 +37,11 @@ namespace CxHDAudioAPILib.Tests {
     [Fact]
     public void EndpointEnumerationFiltersMarshalToThirtySixBytes() {
       Assert.Equal(36, Marshal.SizeOf<CxEndpointEnumerationFilters>());
+    }
+
+    [Fact]
+    public void EachEqualizerProfileCrossesAsItsOwnValue() {
+      Assert.Equal(Enum.GetNames(typeof(CxSAEQProfile)).Length, Enum.GetValues(typeof(CxSAEQProfile)).Cast<int>().Distinct().Count());
     }
   }
 }
