@@ -783,10 +783,9 @@ namespace CxHDAudioAPILib {
     }
     
     /// <summary>
-    /// 4288 is a combination of TypeLibTypeFlags values; the number must stay unchanged for the COM
-    /// interface attributes to match.
+    /// Dual, non-extensible and dispatchable, with the same flags as the ICx interfaces.
     /// </summary>
-    [TypeLibTypeAttribute((short)4288)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [GuidAttribute("FA498690-2E46-4FEF-8E8F-4688719BA829")]
     [ComImportAttribute()]
     public interface ICCxEQBandEnumerator : IEnumerable {
@@ -800,7 +799,7 @@ namespace CxHDAudioAPILib {
         new System.Collections.IEnumerator GetEnumerator();
     }
     
-    [TypeLibTypeAttribute((short)4288)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [GuidAttribute("E6BAC049-4057-49ED-89D7-952160D48910")]
     [ComImportAttribute()]
     public interface ICCxHDAudioChannelVolume {
