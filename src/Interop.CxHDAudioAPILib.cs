@@ -67,7 +67,7 @@ namespace CxHDAudioAPILib {
       // The ComTypes signature turns a failing HRESULT, such as an unsupported source interface,
       // into an exception rather than a null out value.
       this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-      this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+      this.m_ConnectionPoint = tempConnectionPoint;
       this.m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
     
@@ -200,7 +200,7 @@ namespace CxHDAudioAPILib {
                 234});
       // Same lookup as the other providers; only the source-interface GUID differs.
       this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-      this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+      this.m_ConnectionPoint = tempConnectionPoint;
       this.m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
     
@@ -259,7 +259,7 @@ namespace CxHDAudioAPILib {
                 144,
                 61});
       this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-      this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+      this.m_ConnectionPoint = tempConnectionPoint;
       this.m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
     
@@ -318,7 +318,7 @@ namespace CxHDAudioAPILib {
                 142,
                 34});
       this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-      this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+      this.m_ConnectionPoint = tempConnectionPoint;
       this.m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
     
@@ -377,7 +377,7 @@ namespace CxHDAudioAPILib {
                 118,
                 1});
       this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-      this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+      this.m_ConnectionPoint = tempConnectionPoint;
       this.m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
     
@@ -449,7 +449,7 @@ namespace CxHDAudioAPILib {
                 76,
                 209});
       this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-      this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+      this.m_ConnectionPoint = tempConnectionPoint;
       this.m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
     
@@ -657,7 +657,7 @@ namespace CxHDAudioAPILib {
                 139,
                 226});
       this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-      this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+      this.m_ConnectionPoint = tempConnectionPoint;
       this.m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
     
@@ -1338,7 +1338,7 @@ namespace CxHDAudioAPILib {
                 88,
                 131});
       this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-      this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+      this.m_ConnectionPoint = tempConnectionPoint;
       this.m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
     
@@ -1546,7 +1546,7 @@ namespace CxHDAudioAPILib {
                 168,
                 210});
       this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-      this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+      this.m_ConnectionPoint = tempConnectionPoint;
       this.m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
     
@@ -1705,7 +1705,7 @@ namespace CxHDAudioAPILib {
                 243,
                 83});
       this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-      this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+      this.m_ConnectionPoint = tempConnectionPoint;
       this.m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
     
