@@ -82,10 +82,8 @@ namespace CxHDAudioAPILib {
           this.Init();
         }
         _ICxHDAudioEndPointStateChangeEvents_SinkHelper tempSinkHelper = new _ICxHDAudioEndPointStateChangeEvents_SinkHelper();
-        int tempCookie = 0;
         // The cookie returned by Advise is what Unadvise needs later, so it is kept on the helper.
-        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-        tempSinkHelper.m_dwCookie = tempCookie;
+        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
         tempSinkHelper.m_OnEndPointStateChangedDelegate = handler;
         this.m_aEventSinkHelpers.Add(tempSinkHelper);
       }
@@ -464,11 +462,9 @@ namespace CxHDAudioAPILib {
           this.Init();
         }
         _ICxHDAudioJackConfigEnumeratorEvents_SinkHelper tempSinkHelper = new _ICxHDAudioJackConfigEnumeratorEvents_SinkHelper();
-        int tempCookie = 0;
         // Advise runs before the delegate is stored. An event arriving in between reaches a helper
         // whose delegate is still null, and OnChangeSpeakerConfig drops it.
-        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-        tempSinkHelper.m_dwCookie = tempCookie;
+        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
         tempSinkHelper.m_OnChangeSpeakerConfigDelegate = handler;
         this.m_aEventSinkHelpers.Add(tempSinkHelper);
       }
@@ -668,9 +664,7 @@ namespace CxHDAudioAPILib {
           this.Init();
         }
         _ICxHDAudioFactoryEvents_SinkHelper tempSinkHelper = new _ICxHDAudioFactoryEvents_SinkHelper();
-        int tempCookie = 0;
-        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-        tempSinkHelper.m_dwCookie = tempCookie;
+        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
         tempSinkHelper.m_OnDriverUnloadDelegate = handler;
         this.m_aEventSinkHelpers.Add(tempSinkHelper);
       }
@@ -726,9 +720,7 @@ namespace CxHDAudioAPILib {
           this.Init();
         }
         _ICxHDAudioFactoryEvents_SinkHelper tempSinkHelper = new _ICxHDAudioFactoryEvents_SinkHelper();
-        int tempCookie = 0;
-        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-        tempSinkHelper.m_dwCookie = tempCookie;
+        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
         tempSinkHelper.m_OnPortChangedDelegate = handler;
         this.m_aEventSinkHelpers.Add(tempSinkHelper);
       }
@@ -784,9 +776,7 @@ namespace CxHDAudioAPILib {
           this.Init();
         }
         _ICxHDAudioFactoryEvents_SinkHelper tempSinkHelper = new _ICxHDAudioFactoryEvents_SinkHelper();
-        int tempCookie = 0;
-        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-        tempSinkHelper.m_dwCookie = tempCookie;
+        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
         tempSinkHelper.m_OnHeadphoneStatusChangedDelegate = handler;
         this.m_aEventSinkHelpers.Add(tempSinkHelper);
       }
@@ -842,9 +832,7 @@ namespace CxHDAudioAPILib {
           this.Init();
         }
         _ICxHDAudioFactoryEvents_SinkHelper tempSinkHelper = new _ICxHDAudioFactoryEvents_SinkHelper();
-        int tempCookie = 0;
-        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-        tempSinkHelper.m_dwCookie = tempCookie;
+        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
         tempSinkHelper.m_OnUninstallCloseDelegate = handler;
         this.m_aEventSinkHelpers.Add(tempSinkHelper);
       }
@@ -900,9 +888,7 @@ namespace CxHDAudioAPILib {
           this.Init();
         }
         _ICxHDAudioFactoryEvents_SinkHelper tempSinkHelper = new _ICxHDAudioFactoryEvents_SinkHelper();
-        int tempCookie = 0;
-        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-        tempSinkHelper.m_dwCookie = tempCookie;
+        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
         tempSinkHelper.m_OnDeviceChangedDelegate = handler;
         this.m_aEventSinkHelpers.Add(tempSinkHelper);
       }
@@ -958,9 +944,7 @@ namespace CxHDAudioAPILib {
           this.Init();
         }
         _ICxHDAudioFactoryEvents_SinkHelper tempSinkHelper = new _ICxHDAudioFactoryEvents_SinkHelper();
-        int tempCookie = 0;
-        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-        tempSinkHelper.m_dwCookie = tempCookie;
+        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
         tempSinkHelper.m_OnPowerManagementStateChangedDelegate = handler;
         this.m_aEventSinkHelpers.Add(tempSinkHelper);
       }
@@ -1016,9 +1000,7 @@ namespace CxHDAudioAPILib {
           this.Init();
         }
         _ICxHDAudioFactoryEvents_SinkHelper tempSinkHelper = new _ICxHDAudioFactoryEvents_SinkHelper();
-        int tempCookie = 0;
-        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-        tempSinkHelper.m_dwCookie = tempCookie;
+        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
         tempSinkHelper.m_OnSessionSwitchDelegate = handler;
         this.m_aEventSinkHelpers.Add(tempSinkHelper);
       }
@@ -1074,9 +1056,7 @@ namespace CxHDAudioAPILib {
           this.Init();
         }
         _ICxHDAudioFactoryEvents_SinkHelper tempSinkHelper = new _ICxHDAudioFactoryEvents_SinkHelper();
-        int tempCookie = 0;
-        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-        tempSinkHelper.m_dwCookie = tempCookie;
+        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
         tempSinkHelper.m_OnModeChangedDelegate = handler;
         this.m_aEventSinkHelpers.Add(tempSinkHelper);
       }
@@ -1132,9 +1112,7 @@ namespace CxHDAudioAPILib {
           this.Init();
         }
         _ICxHDAudioFactoryEvents_SinkHelper tempSinkHelper = new _ICxHDAudioFactoryEvents_SinkHelper();
-        int tempCookie = 0;
-        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-        tempSinkHelper.m_dwCookie = tempCookie;
+        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
         tempSinkHelper.m_OnTaskbarCreatedDelegate = handler;
         this.m_aEventSinkHelpers.Add(tempSinkHelper);
       }
@@ -1190,9 +1168,7 @@ namespace CxHDAudioAPILib {
           this.Init();
         }
         _ICxHDAudioFactoryEvents_SinkHelper tempSinkHelper = new _ICxHDAudioFactoryEvents_SinkHelper();
-        int tempCookie = 0;
-        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-        tempSinkHelper.m_dwCookie = tempCookie;
+        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
         tempSinkHelper.m_OnStartupNextInstanceDelegate = handler;
         this.m_aEventSinkHelpers.Add(tempSinkHelper);
       }
@@ -1349,9 +1325,7 @@ namespace CxHDAudioAPILib {
           this.Init();
         }
         _ICxHDAudioEndPointEnumeratorEvents_SinkHelper tempSinkHelper = new _ICxHDAudioEndPointEnumeratorEvents_SinkHelper();
-        int tempCookie = 0;
-        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-        tempSinkHelper.m_dwCookie = tempCookie;
+        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
         tempSinkHelper.m_OnDefaultDeviceChangedDelegate = handler;
         this.m_aEventSinkHelpers.Add(tempSinkHelper);
       }
@@ -1407,9 +1381,7 @@ namespace CxHDAudioAPILib {
           this.Init();
         }
         _ICxHDAudioEndPointEnumeratorEvents_SinkHelper tempSinkHelper = new _ICxHDAudioEndPointEnumeratorEvents_SinkHelper();
-        int tempCookie = 0;
-        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-        tempSinkHelper.m_dwCookie = tempCookie;
+        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
         tempSinkHelper.m_OnDeviceStateChangedDelegate = handler;
         this.m_aEventSinkHelpers.Add(tempSinkHelper);
       }
@@ -1557,9 +1529,7 @@ namespace CxHDAudioAPILib {
           this.Init();
         }
         _ICxHDAudioJackConfigEvents_SinkHelper tempSinkHelper = new _ICxHDAudioJackConfigEvents_SinkHelper();
-        int tempCookie = 0;
-        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-        tempSinkHelper.m_dwCookie = tempCookie;
+        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
         tempSinkHelper.m_OnJackStatusChangedDelegate = handler;
         this.m_aEventSinkHelpers.Add(tempSinkHelper);
       }
@@ -1716,9 +1686,7 @@ namespace CxHDAudioAPILib {
           this.Init();
         }
         _ICxHDAudioVolumeEvents_SinkHelper tempSinkHelper = new _ICxHDAudioVolumeEvents_SinkHelper();
-        int tempCookie = 0;
-        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-        tempSinkHelper.m_dwCookie = tempCookie;
+        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
         tempSinkHelper.m_OnVolumeChangedDelegate = handler;
         this.m_aEventSinkHelpers.Add(tempSinkHelper);
       }
@@ -1774,9 +1742,7 @@ namespace CxHDAudioAPILib {
           this.Init();
         }
         _ICxHDAudioVolumeEvents_SinkHelper tempSinkHelper = new _ICxHDAudioVolumeEvents_SinkHelper();
-        int tempCookie = 0;
-        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-        tempSinkHelper.m_dwCookie = tempCookie;
+        this.m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
         tempSinkHelper.m_OnMutedDelegate = handler;
         this.m_aEventSinkHelpers.Add(tempSinkHelper);
       }
